@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace AdvancedScriptEditor {
+	public partial class FunctionEditor : Form {
+		private FunctionList functionList;
+		private string appPath;
+
+		public FunctionEditor(FunctionList FunctionList) {
+			InitializeComponent();
+			functionList = FunctionList;
+			appPath = Properties.Settings.Default.AppPath;
+		}
+
+		private void FunctionEditor_Load(object sender, EventArgs e) {
+			listbx_Functions.Items.AddRange(functionList.Functions);
+			listbx_Functions.SelectedIndex = 0;
+		}
+
+		private void listbx_Functions_SelectedIndexChanged(object sender, EventArgs e) {
+			txtbx_FunctionName.Text = listbx_Functions.SelectedItem.ToString();
+			int selectedIndex = -1;
+			for(int i = 0; i < functionList.Functions.Length; i++) {
+				if(functionList.Functions[i] == txtbx_FunctionName.Text.ToString()) {
+					selectedIndex = i;
+				}
+			}
+			if(selectedIndex != -1) {
+				rtb_Description.Text = functionList.Descriptions[selectedIndex];
+			} else {
+				rtb_Description.Text = "No function description found.";
+			}
+		}
+
+		private void txtbx_FunctionName_TextChanged(object sender, EventArgs e) {
+			if(txtbx_FunctionName.Text != listbx_Functions.SelectedItem.ToString()) btn_SaveName.Enabled = true;
+			else btn_SaveName.Enabled = false;
+		}
+
+		private void rtb_Description_TextChanged(object sender, EventArgs e) {
+			string description = "-1";
+			int selectedIndex = -1;
+			// Matched by the name box text, not the list selection; with duplicate names the last
+			// match wins.
+			for(int i = 0; i < functionList.Functions.Length; i++) {
+				if(functionList.Functions[i] == txtbx_FunctionName.Text.ToString()) {
+					selectedIndex = i;
+				}
+			}
+			if(selectedIndex != -1) {
+				description = functionList.Descriptions[selectedIndex];
+			} else {
+				description = "No function description found.";
+			}
+			// Save Description is enabled only while the text differs from the stored or fallback
+			// description.
+			if(rtb_Description.Text != description) btn_SaveDescription.Enabled = true;
+			else btn_SaveDescription.Enabled = false;
+		}
+
+		private void btn_SaveName_Click(object sender, EventArgs e) {
+			// Captured first because reselecting below reloads the stored description, which would
+			// drop unsaved edits.
+			string description = rtb_Description.Text;
+			int function = listbx_Functions.SelectedIndex;
+			functionList.Functions[function] = txtbx_FunctionName.Text;
+			// The list still holds the old name string, so it is rebuilt from the renamed array.
+			listbx_Functions.Items.Clear();
+			listbx_Functions.Items.AddRange(functionList.Functions);
+			listbx_Functions.SelectedIndex = function;
+			rtb_Description.Text = description;
+			btn_SaveName.Enabled = false;
+		}
+
+		private void btn_SaveDescription_Click(object sender, EventArgs e) {
+			int function = listbx_Functions.SelectedIndex;
+			functionList.Descriptions[function] = rtb_Description.Text;
+			listbx_Functions.SelectedIndex = function;
+			btn_SaveDescription.Enabled = false;
+		}
+
+		private void btn_Accept_Click(object sender, EventArgs e) {
+			functionList.Save(appPath + @"\functions.txt", appPath + @"\descriptions.txt");
+			MessageBox.Show("Changes saved.");
+			// Temp files from Add Function are removed whether changes are saved or discarded.
+			if(File.Exists(appPath + @"\tempfunctions.txt")) File.Delete(appPath + @"\tempfunctions.txt");
+			if(File.Exists(appPath + @"\tempdescriptions.txt")) File.Delete(appPath + @"\tempdescriptions.txt");
+			this.Close();
+		}
+
+		private void btn_Cancel_Click(object sender, EventArgs e) {
+			if(File.Exists(appPath + @"\tempfunctions.txt")) File.Delete(appPath + @"\tempfunctions.txt");
+			if(File.Exists(appPath + @"\tempdescriptions.txt")) File.Delete(appPath + @"\tempdescriptions.txt");
+			this.Close();
+		}
+
+		private void btn_AddFunction_Click(object sender, EventArgs e) {
+			FunctionEditorAddFunction dialog = new FunctionEditorAddFunction(functionList);
+			dialog.ShowDialog();
+			dialog.Dispose();
+			// The field is replaced by the list reloaded from the temp files, so Accept saves that
+			// list.
+			functionList = new FunctionList();
+			functionList.Load(appPath + @"\tempfunctions.txt", appPath + @"\tempdescriptions.txt");
+			listbx_Functions.Items.Clear();
+			listbx_Functions.Items.AddRange(functionList.Functions);
+			listbx_Functions.SelectedIndex = 0;
+		}
+
+		private void btn_RemoveFunction_Click(object sender, EventArgs e) {
+			if(MessageBox.Show("Are you sure you want to remove function '" + listbx_Functions.SelectedItem.ToString() + "'?", "Remove Function", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
+				int itemID = listbx_Functions.SelectedIndex;
+				// A neighbour is selected before removal so a selection remains; from index 0 it
+				// moves to 1, which becomes 0 after RemoveAt.
+				if(itemID > 0) listbx_Functions.SelectedIndex -=1;
+				else listbx_Functions.SelectedIndex += 1;
+				listbx_Functions.Items.RemoveAt(itemID);
+			}
+		}
+	}
+}
