@@ -17,6 +17,8 @@ namespace ScintillaNet
 			AcceptsReturn = true;
 			WordWrap = false;
 			ScrollBars = ScrollBars.Both;
+			// Mono's text box brings its own menu, which would hide the form's ContextMenuStrip.
+			ContextMenu = null;
 			Caret = new Caret(this);
 			Selection = new Selection(this);
 			AutoComplete = new AutoComplete(this);
@@ -126,7 +128,7 @@ namespace ScintillaNet
 
 		public List<string> List { get; } = new List<string>();
 
-		public bool IsActive { get { return listBox.Visible; } }
+		public bool IsActive { get; private set; }
 
 		public string SelectedText { get { return (string)listBox.SelectedItem; } }
 
@@ -139,7 +141,7 @@ namespace ScintillaNet
 			listBox.BringToFront();
 			Point caret = editor.GetPositionFromCharIndex(editor.SelectionStart);
 			listBox.SetBounds(editor.Left + caret.X, editor.Top + caret.Y + editor.Font.Height, 160, 120);
-			listBox.Visible = true;
+			IsActive = listBox.Visible = true;
 			Highlight();
 		}
 
@@ -170,10 +172,10 @@ namespace ScintillaNet
 						editor.Select(start, editor.SelectionStart - start);
 						editor.SelectedText = SelectedText;
 					}
-					listBox.Visible = false;
+					IsActive = listBox.Visible = false;
 					return true;
 				case Keys.Escape:
-					listBox.Visible = false;
+					IsActive = listBox.Visible = false;
 					return true;
 			}
 			return false;
