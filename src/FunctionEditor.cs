@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace AdvancedScriptEditor {
@@ -100,7 +101,8 @@ namespace AdvancedScriptEditor {
 			dialog.ShowDialog();
 			dialog.Dispose();
 			// The field is replaced by the list reloaded from the temp files, so Accept saves that
-			// list.
+			// list. Only an add writes them; after Cancel the list stays as it was.
+			if(!File.Exists(appPath + @"\tempfunctions.txt")) return;
 			functionList = new FunctionList();
 			functionList.Load(appPath + @"\tempfunctions.txt", appPath + @"\tempdescriptions.txt");
 			listbx_Functions.Items.Clear();
@@ -116,6 +118,9 @@ namespace AdvancedScriptEditor {
 				if(itemID > 0) listbx_Functions.SelectedIndex -=1;
 				else listbx_Functions.SelectedIndex += 1;
 				listbx_Functions.Items.RemoveAt(itemID);
+				// The pair leaves the FunctionList too, so Accept does not write it back.
+				functionList.Functions = functionList.Functions.Where((function, i) => i != itemID).ToArray();
+				functionList.Descriptions = functionList.Descriptions.Where((description, i) => i != itemID).ToArray();
 			}
 		}
 	}
