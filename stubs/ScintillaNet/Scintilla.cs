@@ -190,7 +190,7 @@ namespace ScintillaNet
 		}
 	}
 
-	public enum SmartIndent { None, CPP }
+	public enum SmartIndent { CPP }
 
 	public class Style
 	{
