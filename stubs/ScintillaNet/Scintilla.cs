@@ -124,6 +124,8 @@ namespace ScintillaNet
 			this.editor = editor;
 			listBox.Visible = false;
 			listBox.TabStop = false;
+			// A double-clicked entry is chosen as with Enter, and the typing goes on in the editor.
+			listBox.DoubleClick += (sender, e) => { HandleKey(Keys.Enter); editor.Focus(); };
 		}
 
 		public List<string> List { get; } = new List<string>();
