@@ -25,6 +25,8 @@ namespace AdvancedScriptEditor
 		private FunctionList functionList = new FunctionList();
 		private Options options = new Options();
 		private Boolean loaded = false;
+		// Keywords and type names, left out of the functions list box
+		private string[] restrictedWords = {"bool", "break", "case", "char", "double", "else", "false", "float", "for", "if", "int", "null", "Quaternion", "return", "string", "switch", "true", "Vector3", "void", "while"};
 
 		// Controls
 		private IContainer components = null;
@@ -122,11 +124,8 @@ namespace AdvancedScriptEditor
 			scriptEditor.AutoComplete.List.Sort();
 
             // Setup the functions list
-            string[] restrictedWords = {"bool", "break", "case", "char", "double", "else", "false", "float", "for", "if", "int", "null", "Quaternion", "return", "string", "switch", "true", "Vector3", "void", "while"};
-            // The size assumes every restricted word appears exactly once in the function list.
-            // With 120 entries that include all 20 words, 100 slots are filled.
-            string[] subSet = new string[functionList.Functions.Length - restrictedWords.Length];
-            int subSetIndex = 0;
+            // A list, so a function list that lacks a restricted word or repeats one still fits.
+            List<string> subSet = new List<string>();
 
             for(int i = 0; i < functionList.Functions.Length; i++)
             {
@@ -140,12 +139,11 @@ namespace AdvancedScriptEditor
 
                 if (containsRestrictedWord == true) 
                 {
-                    subSet[subSetIndex] = functionList.Functions[i];
-                    subSetIndex++;
+                    subSet.Add(functionList.Functions[i]);
                 }
             }
 
-            listBoxFunctions.Items.AddRange(subSet);
+            listBoxFunctions.Items.AddRange(subSet.ToArray());
             
 
             // Load favorites
@@ -299,6 +297,10 @@ namespace AdvancedScriptEditor
 			scriptEditor.AutoComplete.List.Clear();
 			scriptEditor.AutoComplete.List.AddRange(functionList.Functions);
 			scriptEditor.AutoComplete.List.Sort();
+			functionTextBox.AutoCompleteCustomSource.Clear();
+			functionTextBox.AutoCompleteCustomSource.AddRange(functionList.Functions);
+			listBoxFunctions.Items.Clear();
+			listBoxFunctions.Items.AddRange(Array.FindAll(functionList.Functions, function => Array.IndexOf(restrictedWords, function) == -1));
 
 			// Update the description pane
 			UpdateDescriptionPane();
@@ -414,12 +416,14 @@ namespace AdvancedScriptEditor
         // This method inserts the selected item in 'listBoxFunctions'
         private void listBoxFunctions_DoubleClick(Object sender, EventArgs e)
         {
+            if (listBoxFunctions.SelectedItem == null) return;
             scriptEditor.InsertText(scriptEditor.Caret.Position, listBoxFunctions.SelectedItem.ToString());
         }
 
         // This method inserts the selected item in 'listBoxFavorites'
         private void listBoxFavorites_DoubleClick(object sender, EventArgs e)
         {
+            if (listBoxFavorites.SelectedItem == null) return;
             scriptEditor.InsertText(scriptEditor.Caret.Position, listBoxFavorites.SelectedItem.ToString());
         }
 

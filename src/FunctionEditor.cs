@@ -16,10 +16,12 @@ namespace AdvancedScriptEditor {
 
 		private void FunctionEditor_Load(object sender, EventArgs e) {
 			listbx_Functions.Items.AddRange(functionList.Functions);
-			listbx_Functions.SelectedIndex = 0;
+			if(listbx_Functions.Items.Count > 0) listbx_Functions.SelectedIndex = 0;
 		}
 
 		private void listbx_Functions_SelectedIndexChanged(object sender, EventArgs e) {
+			// Nothing is selected once the only function is removed.
+			if(listbx_Functions.SelectedItem == null) return;
 			txtbx_FunctionName.Text = listbx_Functions.SelectedItem.ToString();
 			int selectedIndex = -1;
 			for(int i = 0; i < functionList.Functions.Length; i++) {
@@ -35,7 +37,7 @@ namespace AdvancedScriptEditor {
 		}
 
 		private void txtbx_FunctionName_TextChanged(object sender, EventArgs e) {
-			if(txtbx_FunctionName.Text != listbx_Functions.SelectedItem.ToString()) btn_SaveName.Enabled = true;
+			if(listbx_Functions.SelectedItem != null && txtbx_FunctionName.Text != listbx_Functions.SelectedItem.ToString()) btn_SaveName.Enabled = true;
 			else btn_SaveName.Enabled = false;
 		}
 
@@ -76,6 +78,7 @@ namespace AdvancedScriptEditor {
 
 		private void btn_SaveDescription_Click(object sender, EventArgs e) {
 			int function = listbx_Functions.SelectedIndex;
+			if(function < 0) return;
 			functionList.Descriptions[function] = rtb_Description.Text;
 			listbx_Functions.SelectedIndex = function;
 			btn_SaveDescription.Enabled = false;
@@ -111,12 +114,13 @@ namespace AdvancedScriptEditor {
 		}
 
 		private void btn_RemoveFunction_Click(object sender, EventArgs e) {
+			if(listbx_Functions.SelectedItem == null) return;
 			if(MessageBox.Show("Are you sure you want to remove function '" + listbx_Functions.SelectedItem.ToString() + "'?", "Remove Function", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
 				int itemID = listbx_Functions.SelectedIndex;
-				// A neighbour is selected before removal so a selection remains; from index 0 it
-				// moves to 1, which becomes 0 after RemoveAt.
+				// A neighbour, where there is one, is selected before removal so a selection remains;
+				// from index 0 it moves to 1, which becomes 0 after RemoveAt.
 				if(itemID > 0) listbx_Functions.SelectedIndex -=1;
-				else listbx_Functions.SelectedIndex += 1;
+				else if(listbx_Functions.Items.Count > 1) listbx_Functions.SelectedIndex += 1;
 				listbx_Functions.Items.RemoveAt(itemID);
 				// The pair leaves the FunctionList too, so Accept does not write it back.
 				functionList.Functions = functionList.Functions.Where((function, i) => i != itemID).ToArray();

@@ -70,6 +70,33 @@ namespace AdvancedScriptEditor.Tests
 		}
 
 		[Fact]
+		public void TheOnlyFunctionCanBeRemoved()
+		{
+			using (var h = new Harness())
+			{
+				File.WriteAllLines(h.FileIn("functions.txt"), new[] { "iObjectStart" });
+				File.WriteAllLines(h.FileIn("descriptions.txt"), new[] { "iObjectStart(object): starts the object." });
+				h.Get<FunctionList>("functionList").Load(h.FileIn("functions.txt"), h.FileIn("descriptions.txt"));
+				WithDialogs(() => h.Menu("Function Editor...").PerformClick(),
+					On("FunctionEditor", f =>
+					{
+						Click(f, "Remove Function");
+						// With the list empty, the name box and Remove Function act on nothing.
+						Find<TextBox>(f, "txtbx_FunctionName").Text = "iObjectSpin";
+						Click(f, "Remove Function");
+						Click(f, "Save and Exit");
+					}),
+					On("MessageBoxForm", f => Click(f, "Yes")),
+					On("MessageBoxForm", f => Click(f, "OK")));
+				Assert.Empty(File.ReadAllLines(h.FileIn("functions.txt")));
+				Assert.Empty(File.ReadAllLines(h.FileIn("descriptions.txt")));
+				// The saved empty list opens again.
+				WithDialogs(() => h.Menu("Function Editor...").PerformClick(),
+					On("FunctionEditor", f => Click(f, "Exit Without Saving")));
+			}
+		}
+
+		[Fact]
 		public void CancelledAddRefusedRemoveAndExitWithoutSavingChangeNothing()
 		{
 			using (var h = new Harness())

@@ -45,6 +45,10 @@ namespace AdvancedScriptEditor.Tests
 			{
 				h.Editor.Text = Script;
 				h.Editor.Selection.Start = 15;
+				// Double-clicked with nothing selected, neither list inserts anything.
+				h.Call("listBoxFunctions_DoubleClick");
+				h.Call("listBoxFavorites_DoubleClick");
+				Assert.Equal(Script, h.Editor.Text);
 				h.Find<ListBox>("listBoxFunctions").SelectedIndex = 1;
 				h.Call("listBoxFunctions_DoubleClick");
 				Assert.Equal("void Main()\n{\n\tiObjectStop\n}", h.Editor.Text);

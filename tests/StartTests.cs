@@ -59,6 +59,28 @@ namespace AdvancedScriptEditor.Tests
 		}
 
 		[Fact]
+		public void FunctionListThatLacksOrRepeatsAKeywordStillStarts()
+		{
+			foreach (string functions in new[] { "break\niObjectStart\n", "bool\nbool\nbreak\ncase\nchar\ndouble\nelse\nfalse\nfloat\nfor\nif\nint\nnull\nQuaternion\nreturn\nstring\nswitch\ntrue\nVector3\nvoid\nwhile\niObjectStart\n" })
+			{
+				string dir = CopyOfProgram();
+				File.WriteAllText(Path.Combine(dir, "functions.txt"), functions);
+				using (Process editor = Start(dir, "script.txt 600,400 120,80"))
+				{
+					try
+					{
+						Assert.NotEmpty(Run("timeout", "30 xdotool search --sync --onlyvisible --name ^FramelessScriptEditor$").Trim());
+					}
+					finally
+					{
+						editor.Kill();
+					}
+				}
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
 		public void WrongCountOfArgumentsShowsTheErrorAndCloses()
 		{
 			string dir = CopyOfProgram();
