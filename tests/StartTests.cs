@@ -74,6 +74,7 @@ namespace AdvancedScriptEditor.Tests
 					finally
 					{
 						editor.Kill();
+						editor.WaitForExit();
 					}
 				}
 				Directory.Delete(dir, true);
