@@ -42,11 +42,11 @@ namespace AdvancedScriptEditor
 		private ToolStripMenuItem forToolStripMenuItem;
 		private ToolStripMenuItem whileToolStripMenuItem;
 		private ToolStripSeparator toolStripMenuItem1;
-		private ToolStripMenuItem toolStripMenuItem3;
-		private ToolStripMenuItem toolStripMenuItem4;
-		private ToolStripMenuItem toolStripMenuItem5;
-		private ToolStripMenuItem toolStripMenuItem6;
-		private ToolStripMenuItem toolStripMenuItem7;
+		private ToolStripMenuItem equalToolStripMenuItem;
+		private ToolStripMenuItem equalOrGreaterToolStripMenuItem;
+		private ToolStripMenuItem equalOrLessToolStripMenuItem;
+		private ToolStripMenuItem greaterToolStripMenuItem;
+		private ToolStripMenuItem lessToolStripMenuItem;
 		private ToolStripMenuItem functionEditorToolStripMenuItem;
 		private ToolStripMenuItem helpToolStripMenuItem;
 		private ToolStripMenuItem contentsToolStripMenuItem;
@@ -368,32 +368,32 @@ namespace AdvancedScriptEditor
             InsertText("while (condition)", 7, 9);
         }
 
-        // This method inserts the selected item in 'toolStripMenuItem3'
-        private void toolStripMenuItem3_Click(Object sender, EventArgs e)
+        // This method inserts the selected item in 'equalToolStripMenuItem'
+        private void equalToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             scriptEditor.InsertText(scriptEditor.Caret.Position, "==");
         }
 
-        // This method inserts the selected item in 'toolStripMenuItem4'
-        private void toolStripMenuItem4_Click(Object sender, EventArgs e)
+        // This method inserts the selected item in 'equalOrGreaterToolStripMenuItem'
+        private void equalOrGreaterToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             scriptEditor.InsertText(scriptEditor.Caret.Position, "=>");
         }
 
-        // This method inserts the selected item in 'toolStripMenuItem5'
-        private void toolStripMenuItem5_Click(Object sender, EventArgs e)
+        // This method inserts the selected item in 'equalOrLessToolStripMenuItem'
+        private void equalOrLessToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             scriptEditor.InsertText(scriptEditor.Caret.Position, "=<");
         }
 
-        // This method inserts the selected item in 'toolStripMenuItem6'
-        private void toolStripMenuItem6_Click(Object sender, EventArgs e)
+        // This method inserts the selected item in 'greaterToolStripMenuItem'
+        private void greaterToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             scriptEditor.InsertText(scriptEditor.Caret.Position, ">");
         }
 
-        // This method inserts the selected item in 'toolStripMenuItem7'
-        private void toolStripMenuItem7_Click(Object sender, EventArgs e)
+        // This method inserts the selected item in 'lessToolStripMenuItem'
+        private void lessToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             scriptEditor.InsertText(scriptEditor.Caret.Position, "<");
         }
@@ -523,11 +523,11 @@ namespace AdvancedScriptEditor
 			this.forToolStripMenuItem = new ToolStripMenuItem();
 			this.whileToolStripMenuItem = new ToolStripMenuItem();
 			this.toolStripMenuItem1 = new ToolStripSeparator();
-			this.toolStripMenuItem3 = new ToolStripMenuItem();
-			this.toolStripMenuItem4 = new ToolStripMenuItem();
-			this.toolStripMenuItem5 = new ToolStripMenuItem();
-			this.toolStripMenuItem6 = new ToolStripMenuItem();
-			this.toolStripMenuItem7 = new ToolStripMenuItem();
+			this.equalToolStripMenuItem = new ToolStripMenuItem();
+			this.equalOrGreaterToolStripMenuItem = new ToolStripMenuItem();
+			this.equalOrLessToolStripMenuItem = new ToolStripMenuItem();
+			this.greaterToolStripMenuItem = new ToolStripMenuItem();
+			this.lessToolStripMenuItem = new ToolStripMenuItem();
 			this.findFunctionDescriptionToolStripMenuItem = new ToolStripMenuItem();
 			this.seporator1ToolStripMenuItem1 = new ToolStripSeparator();
 			this.functionEditorToolStripMenuItem = new ToolStripMenuItem();
@@ -596,11 +596,11 @@ namespace AdvancedScriptEditor
 				this.forToolStripMenuItem,
 				this.whileToolStripMenuItem,
 				this.toolStripMenuItem1,
-				this.toolStripMenuItem3,
-				this.toolStripMenuItem4,
-				this.toolStripMenuItem5,
-				this.toolStripMenuItem6,
-				this.toolStripMenuItem7});
+				this.equalToolStripMenuItem,
+				this.equalOrGreaterToolStripMenuItem,
+				this.equalOrLessToolStripMenuItem,
+				this.greaterToolStripMenuItem,
+				this.lessToolStripMenuItem});
 			this.addToolStripMenuItem.Name = "addToolStripMenuItem";
 			this.addToolStripMenuItem.Size = new Size(219, 22);
 			this.addToolStripMenuItem.Text = "Add";
@@ -645,40 +645,40 @@ namespace AdvancedScriptEditor
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.Size = new Size(101, 6);
 			// 
-			// toolStripMenuItem3
+			// equalToolStripMenuItem
 			// 
-			this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-			this.toolStripMenuItem3.Size = new Size(104, 22);
-			this.toolStripMenuItem3.Text = "==";
-			this.toolStripMenuItem3.Click += new EventHandler(this.toolStripMenuItem3_Click);
+			this.equalToolStripMenuItem.Name = "equalToolStripMenuItem";
+			this.equalToolStripMenuItem.Size = new Size(104, 22);
+			this.equalToolStripMenuItem.Text = "==";
+			this.equalToolStripMenuItem.Click += new EventHandler(this.equalToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem4
+			// equalOrGreaterToolStripMenuItem
 			// 
-			this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-			this.toolStripMenuItem4.Size = new Size(104, 22);
-			this.toolStripMenuItem4.Text = "=>";
-			this.toolStripMenuItem4.Click += new EventHandler(this.toolStripMenuItem4_Click);
+			this.equalOrGreaterToolStripMenuItem.Name = "equalOrGreaterToolStripMenuItem";
+			this.equalOrGreaterToolStripMenuItem.Size = new Size(104, 22);
+			this.equalOrGreaterToolStripMenuItem.Text = "=>";
+			this.equalOrGreaterToolStripMenuItem.Click += new EventHandler(this.equalOrGreaterToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem5
+			// equalOrLessToolStripMenuItem
 			// 
-			this.toolStripMenuItem5.Name = "toolStripMenuItem5";
-			this.toolStripMenuItem5.Size = new Size(104, 22);
-			this.toolStripMenuItem5.Text = "=<";
-			this.toolStripMenuItem5.Click += new EventHandler(this.toolStripMenuItem5_Click);
+			this.equalOrLessToolStripMenuItem.Name = "equalOrLessToolStripMenuItem";
+			this.equalOrLessToolStripMenuItem.Size = new Size(104, 22);
+			this.equalOrLessToolStripMenuItem.Text = "=<";
+			this.equalOrLessToolStripMenuItem.Click += new EventHandler(this.equalOrLessToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem6
+			// greaterToolStripMenuItem
 			// 
-			this.toolStripMenuItem6.Name = "toolStripMenuItem6";
-			this.toolStripMenuItem6.Size = new Size(104, 22);
-			this.toolStripMenuItem6.Text = ">";
-			this.toolStripMenuItem6.Click += new EventHandler(this.toolStripMenuItem6_Click);
+			this.greaterToolStripMenuItem.Name = "greaterToolStripMenuItem";
+			this.greaterToolStripMenuItem.Size = new Size(104, 22);
+			this.greaterToolStripMenuItem.Text = ">";
+			this.greaterToolStripMenuItem.Click += new EventHandler(this.greaterToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem7
+			// lessToolStripMenuItem
 			// 
-			this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-			this.toolStripMenuItem7.Size = new Size(104, 22);
-			this.toolStripMenuItem7.Text = "<";
-			this.toolStripMenuItem7.Click += new EventHandler(this.toolStripMenuItem7_Click);
+			this.lessToolStripMenuItem.Name = "lessToolStripMenuItem";
+			this.lessToolStripMenuItem.Size = new Size(104, 22);
+			this.lessToolStripMenuItem.Text = "<";
+			this.lessToolStripMenuItem.Click += new EventHandler(this.lessToolStripMenuItem_Click);
 			// 
 			// findFunctionDescriptionToolStripMenuItem
 			// 
