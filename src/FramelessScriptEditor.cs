@@ -131,13 +131,13 @@ namespace AdvancedScriptEditor
             {
                 // Stays true only when the entry matches none of the restricted words, so keywords
                 // and type names reach autocomplete but not the functions list box.
-                bool containsRestrictedWord = true;
+                bool notRestrictedWord = true;
                 for (int j = 0; j < restrictedWords.Length; j++)
                 {
-                    if (functionList.Functions[i] == restrictedWords[j]) containsRestrictedWord = false;
+                    if (functionList.Functions[i] == restrictedWords[j]) notRestrictedWord = false;
                 }
 
-                if (containsRestrictedWord == true) 
+                if (notRestrictedWord == true) 
                 {
                     subSet.Add(functionList.Functions[i]);
                 }

@@ -66,21 +66,21 @@ namespace AdvancedScriptEditor {
 			// Captured first because reselecting below reloads the stored description, which would
 			// drop unsaved edits.
 			string description = rtb_Description.Text;
-			int function = listbx_Functions.SelectedIndex;
-			functionList.Functions[function] = txtbx_FunctionName.Text;
+			int functionIndex = listbx_Functions.SelectedIndex;
+			functionList.Functions[functionIndex] = txtbx_FunctionName.Text;
 			// The list still holds the old name string, so it is rebuilt from the renamed array.
 			listbx_Functions.Items.Clear();
 			listbx_Functions.Items.AddRange(functionList.Functions);
-			listbx_Functions.SelectedIndex = function;
+			listbx_Functions.SelectedIndex = functionIndex;
 			rtb_Description.Text = description;
 			btn_SaveName.Enabled = false;
 		}
 
 		private void btn_SaveDescription_Click(object sender, EventArgs e) {
-			int function = listbx_Functions.SelectedIndex;
-			if(function < 0) return;
-			functionList.Descriptions[function] = rtb_Description.Text;
-			listbx_Functions.SelectedIndex = function;
+			int functionIndex = listbx_Functions.SelectedIndex;
+			if(functionIndex < 0) return;
+			functionList.Descriptions[functionIndex] = rtb_Description.Text;
+			listbx_Functions.SelectedIndex = functionIndex;
 			btn_SaveDescription.Enabled = false;
 		}
 
