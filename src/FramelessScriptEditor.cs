@@ -210,8 +210,7 @@ namespace AdvancedScriptEditor
             // highlighted entry.
             if (scriptEditor.AutoComplete.IsActive)
             {
-				String selectedText = scriptEditor.AutoComplete.SelectedText;
-				functionTextBox.Text = selectedText;
+				functionTextBox.Text = scriptEditor.AutoComplete.SelectedText;
 				UpdateDescriptionPane();
             }
         }
@@ -225,7 +224,7 @@ namespace AdvancedScriptEditor
 			{
 				// Exact, case-sensitive match, and the last match wins. Descriptions is read at
 				// the same index, so it must be parallel to Functions.
-				if (functionList.Functions[i] == functionTextBox.Text.ToString()) index = i;
+				if (functionList.Functions[i] == functionTextBox.Text) index = i;
 			}
 
 			// If a function is found, update the description pane with the description from functionDescriptions
@@ -234,7 +233,7 @@ namespace AdvancedScriptEditor
 			else rtbFunctionDescription.Text = "No function description found.";
 		}
 		
-		// This method intserts text and formats it correctly
+		// This method inserts text and formats it correctly
 		private void InsertText (String text, int selectionStart, int selectionEnd)
 		{
 			// Get the current code position

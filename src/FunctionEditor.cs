@@ -25,7 +25,7 @@ namespace AdvancedScriptEditor {
 			txtbx_FunctionName.Text = listbx_Functions.SelectedItem.ToString();
 			int selectedIndex = -1;
 			for(int i = 0; i < functionList.Functions.Length; i++) {
-				if(functionList.Functions[i] == txtbx_FunctionName.Text.ToString()) {
+				if(functionList.Functions[i] == txtbx_FunctionName.Text) {
 					selectedIndex = i;
 				}
 			}
@@ -42,12 +42,12 @@ namespace AdvancedScriptEditor {
 		}
 
 		private void rtb_Description_TextChanged(object sender, EventArgs e) {
-			string description = "-1";
+			string description;
 			int selectedIndex = -1;
 			// Matched by the name box text, not the list selection; with duplicate names the last
 			// match wins.
 			for(int i = 0; i < functionList.Functions.Length; i++) {
-				if(functionList.Functions[i] == txtbx_FunctionName.Text.ToString()) {
+				if(functionList.Functions[i] == txtbx_FunctionName.Text) {
 					selectedIndex = i;
 				}
 			}
