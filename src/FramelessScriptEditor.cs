@@ -34,14 +34,14 @@ namespace AdvancedScriptEditor
 		private ContextMenuStrip contextMenuStripMain;
 		private ToolStripMenuItem findFunctionDescriptionToolStripMenuItem;
 		private ToolStripMenuItem optionsToolStripMenuItem;
-		private ToolStripSeparator seporator1ToolStripMenuItem1;
+		private ToolStripSeparator mainToolStripSeparator;
 		private ToolStripMenuItem addToolStripMenuItem;
 		private ToolStripMenuItem ifToolStripMenuItem;
 		private ToolStripMenuItem elseIfToolStripMenuItem;
 		private ToolStripMenuItem elseToolStripMenuItem;
 		private ToolStripMenuItem forToolStripMenuItem;
 		private ToolStripMenuItem whileToolStripMenuItem;
-		private ToolStripSeparator toolStripMenuItem1;
+		private ToolStripSeparator addToolStripSeparator;
 		private ToolStripMenuItem equalToolStripMenuItem;
 		private ToolStripMenuItem equalOrGreaterToolStripMenuItem;
 		private ToolStripMenuItem equalOrLessToolStripMenuItem;
@@ -51,8 +51,8 @@ namespace AdvancedScriptEditor
 		private ToolStripMenuItem helpToolStripMenuItem;
 		private ToolStripMenuItem contentsToolStripMenuItem;
 		private ToolStripMenuItem aboutToolStripMenuItem;
-		private ToolStripSeparator toolStripMenuItem2;
-		private ToolStripMenuItem checkForUpdatesToolStripMenuItem1;
+		private ToolStripSeparator helpToolStripSeparator;
+		private ToolStripMenuItem checkForUpdatesToolStripMenuItem;
 		private ToolTip toolTip;
 		private SplitContainer splitContainerButtonsMain;
 		private Button btnGetScriptFrom3DRad;
@@ -493,7 +493,7 @@ namespace AdvancedScriptEditor
         }
 
         // This method tells the user that the updater is not available yet
-        private void checkForUpdatesToolStripMenuItem1_Click(Object sender, EventArgs e)
+        private void checkForUpdatesToolStripMenuItem_Click(Object sender, EventArgs e)
         {
             MessageBox.Show("Sorry, but the updater is incomplete. It will be updated in the next release.", "Help", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -521,21 +521,21 @@ namespace AdvancedScriptEditor
 			this.elseToolStripMenuItem = new ToolStripMenuItem();
 			this.forToolStripMenuItem = new ToolStripMenuItem();
 			this.whileToolStripMenuItem = new ToolStripMenuItem();
-			this.toolStripMenuItem1 = new ToolStripSeparator();
+			this.addToolStripSeparator = new ToolStripSeparator();
 			this.equalToolStripMenuItem = new ToolStripMenuItem();
 			this.equalOrGreaterToolStripMenuItem = new ToolStripMenuItem();
 			this.equalOrLessToolStripMenuItem = new ToolStripMenuItem();
 			this.greaterToolStripMenuItem = new ToolStripMenuItem();
 			this.lessToolStripMenuItem = new ToolStripMenuItem();
 			this.findFunctionDescriptionToolStripMenuItem = new ToolStripMenuItem();
-			this.seporator1ToolStripMenuItem1 = new ToolStripSeparator();
+			this.mainToolStripSeparator = new ToolStripSeparator();
 			this.functionEditorToolStripMenuItem = new ToolStripMenuItem();
 			this.optionsToolStripMenuItem = new ToolStripMenuItem();
 			this.helpToolStripMenuItem = new ToolStripMenuItem();
 			this.contentsToolStripMenuItem = new ToolStripMenuItem();
 			this.aboutToolStripMenuItem = new ToolStripMenuItem();
-			this.toolStripMenuItem2 = new ToolStripSeparator();
-			this.checkForUpdatesToolStripMenuItem1 = new ToolStripMenuItem();
+			this.helpToolStripSeparator = new ToolStripSeparator();
+			this.checkForUpdatesToolStripMenuItem = new ToolStripMenuItem();
 			this.timer = new Timer(this.components);
 			this.toolTip = new ToolTip(this.components);
 			this.buttonFunctionsList = new Button();
@@ -579,7 +579,7 @@ namespace AdvancedScriptEditor
 			this.contextMenuStripMain.Items.AddRange(new ToolStripItem[] {
 				this.addToolStripMenuItem,
 				this.findFunctionDescriptionToolStripMenuItem,
-				this.seporator1ToolStripMenuItem1,
+				this.mainToolStripSeparator,
 				this.functionEditorToolStripMenuItem,
 				this.optionsToolStripMenuItem,
 				this.helpToolStripMenuItem});
@@ -594,7 +594,7 @@ namespace AdvancedScriptEditor
 				this.elseToolStripMenuItem,
 				this.forToolStripMenuItem,
 				this.whileToolStripMenuItem,
-				this.toolStripMenuItem1,
+				this.addToolStripSeparator,
 				this.equalToolStripMenuItem,
 				this.equalOrGreaterToolStripMenuItem,
 				this.equalOrLessToolStripMenuItem,
@@ -639,10 +639,10 @@ namespace AdvancedScriptEditor
 			this.whileToolStripMenuItem.Text = "While";
 			this.whileToolStripMenuItem.Click += new EventHandler(this.whileToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem1
+			// addToolStripSeparator
 			// 
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new Size(101, 6);
+			this.addToolStripSeparator.Name = "addToolStripSeparator";
+			this.addToolStripSeparator.Size = new Size(101, 6);
 			// 
 			// equalToolStripMenuItem
 			// 
@@ -686,10 +686,10 @@ namespace AdvancedScriptEditor
 			this.findFunctionDescriptionToolStripMenuItem.Text = "Find Function Description...";
 			this.findFunctionDescriptionToolStripMenuItem.Click += new EventHandler(this.findFunctionDescriptionToolStripMenuItem_Click);
 			// 
-			// seporator1ToolStripMenuItem1
+			// mainToolStripSeparator
 			// 
-			this.seporator1ToolStripMenuItem1.Name = "seporator1ToolStripMenuItem1";
-			this.seporator1ToolStripMenuItem1.Size = new Size(216, 6);
+			this.mainToolStripSeparator.Name = "mainToolStripSeparator";
+			this.mainToolStripSeparator.Size = new Size(216, 6);
 			// 
 			// functionEditorToolStripMenuItem
 			// 
@@ -710,8 +710,8 @@ namespace AdvancedScriptEditor
 			this.helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
 				this.contentsToolStripMenuItem,
 				this.aboutToolStripMenuItem,
-				this.toolStripMenuItem2,
-				this.checkForUpdatesToolStripMenuItem1});
+				this.helpToolStripSeparator,
+				this.checkForUpdatesToolStripMenuItem});
 			this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
 			this.helpToolStripMenuItem.Size = new Size(219, 22);
 			this.helpToolStripMenuItem.Text = "&Help";
@@ -730,17 +730,17 @@ namespace AdvancedScriptEditor
 			this.aboutToolStripMenuItem.Text = "&About...";
 			this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
 			// 
-			// toolStripMenuItem2
+			// helpToolStripSeparator
 			// 
-			this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-			this.toolStripMenuItem2.Size = new Size(177, 6);
+			this.helpToolStripSeparator.Name = "helpToolStripSeparator";
+			this.helpToolStripSeparator.Size = new Size(177, 6);
 			// 
-			// checkForUpdatesToolStripMenuItem1
+			// checkForUpdatesToolStripMenuItem
 			// 
-			this.checkForUpdatesToolStripMenuItem1.Name = "checkForUpdatesToolStripMenuItem1";
-			this.checkForUpdatesToolStripMenuItem1.Size = new Size(180, 22);
-			this.checkForUpdatesToolStripMenuItem1.Text = "Check for &Updates...";
-			this.checkForUpdatesToolStripMenuItem1.Click += new EventHandler(this.checkForUpdatesToolStripMenuItem1_Click);
+			this.checkForUpdatesToolStripMenuItem.Name = "checkForUpdatesToolStripMenuItem";
+			this.checkForUpdatesToolStripMenuItem.Size = new Size(180, 22);
+			this.checkForUpdatesToolStripMenuItem.Text = "Check for &Updates...";
+			this.checkForUpdatesToolStripMenuItem.Click += new EventHandler(this.checkForUpdatesToolStripMenuItem_Click);
 			// 
 			// timer
 			// 
